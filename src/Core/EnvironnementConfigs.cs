@@ -1,4 +1,4 @@
-namespace PmePaieEdiHelper.Core
+namespace PmePaieEdiHelper.ComModels
 {
     using PmePaieEdiHelper.ComModels;
 

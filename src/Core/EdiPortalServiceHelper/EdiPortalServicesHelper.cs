@@ -6,6 +6,7 @@ using PmePaieApiClient.ApiClient;
 using PmePaieApiClient.Log;
 using PmePaieApiClient.Manager.COMModels;
 using PmePaieEdiHelper.ComModels.EdiPortalServicesHelper;
+using EdiWsdlHelper;
 using System;
 
 namespace PmePaieEdiHelper.Core.EdiPortalServiceHelper

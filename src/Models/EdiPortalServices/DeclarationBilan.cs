@@ -68,8 +68,8 @@ namespace PmePaieEdiHelper.Models.EdiPortalServices
 
 
             // The zipped content is unpacked separately for each extraction pass.
-            List<XmlNode> extractedBilans = ediDsnDeclarationFile.ExtractBilan(displayMode: true, bilanFilters, doc.UnZipXmlDocument(Encoding.UTF8));
-            List<XmlNode> extractedBilansToSave = ediDsnDeclarationFile.ExtractBilan(displayMode: false, bilanToSaveFilters, doc.UnZipXmlDocument(Encoding.UTF8));
+            List<XmlNode> extractedBilans = ediDsnDeclarationFile.ExtractBilan(ExtractAcknowledge: true, bilanFilters, doc.UnZipXmlDocument(Encoding.UTF8));
+            List<XmlNode> extractedBilansToSave = ediDsnDeclarationFile.ExtractBilan(ExtractAcknowledge: false, bilanToSaveFilters, doc.UnZipXmlDocument(Encoding.UTF8));
 
             if (extractedBilans != null)
             {
