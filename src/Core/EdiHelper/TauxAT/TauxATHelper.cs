@@ -38,7 +38,7 @@ namespace PmePaieEdiHelper.Core.EdiHelper.TauxAT
         /// </summary>
         public ITauxAtResultResponse GetCrm(string CrmId)
         {
-            return Get<TauxAtResultResponse>($"/{CrmId}");
+            return Get<TauxAtResultResponse>($"{CrmId}");
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace PmePaieEdiHelper.Core.EdiHelper.TauxAT
         /// </summary>
         public ITauxAtRequestResponse RequestCrm(string Siret)
         {
-            return Get<TauxAtRequestResponse>($"/crm/{Siret}");
+            return Get<TauxAtRequestResponse>($"crm/{Siret}");
         }
 
         /// <summary>
@@ -60,8 +60,6 @@ namespace PmePaieEdiHelper.Core.EdiHelper.TauxAT
             {
                 ApiStandardHeader apiHeader = new ApiStandardHeader();
                 apiHeader.AddHeader(HttpRequestHeader.Accept, "application/json");
-                // The base address already ends with a slash and subpaths start with one, giving a
-                // double slash in the address.
                 return WebServiceHelper.ConvertWebServiceResult<T>(_ediHelperManager.ApiClient.Get(new HttpClient(), _tauxAtApiUrl + subUrl, apiHeader, null));
             }
             catch (HttpRequestException e)
