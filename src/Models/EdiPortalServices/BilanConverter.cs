@@ -39,7 +39,7 @@ namespace PmePaieEdiHelper.Models.EdiPortalServices
             else
             {
                 JObject o = (JObject)t;
-                foreach (JObject Porp in o.SelectTokens("Bilans[*].StatusDetails.StatusDetail[*].AssesmentDocument"))
+                foreach (JObject Porp in o.SelectTokens("Bilans[*].StatusDetails.StatusDetail..AssesmentDocument"))
                 {
                     JToken NeoResToken = Porp.SelectToken("IsNEORes");
                     // The flag is compared as text, case-insensitively, so "true" and "TRUE" both

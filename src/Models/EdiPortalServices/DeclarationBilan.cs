@@ -76,7 +76,7 @@ namespace PmePaieEdiHelper.Models.EdiPortalServices
                 foreach (var statusDetail in extractedBilans)
                 {
                     // on cherche la date de derniere modification
-                    XmlNode modificationStamp = statusDetail.SelectSingleNode("//StatusDetail/ModificationStamp");
+                    XmlNode modificationStamp = statusDetail.SelectSingleNode("ModificationStamp");
                     if (modificationStamp != null)
                     {
                         // Parsed with the current culture; an unparsable stamp throws.
