@@ -5,8 +5,11 @@ namespace Example
     using PmePaieEdiHelper.ComModels.EdiHelper;
     using PmePaieEdiHelper.ComModels.EdiHelper.Bpij;
     using PmePaieEdiHelper.ComModels.EdiHelper.TauxAT;
+    using PmePaieEdiHelper.ComModels.EdiPortalServicesHelper;
+    using PmePaieEdiHelper.ComModels.EdiPortalServicesHelperManager;
     using System;
     using System.Globalization;
+    using System.Linq;
     using System.Threading;
 
     /// <summary>
@@ -24,10 +27,13 @@ namespace Example
                     return Download(args);
                 case "tauxat" when args.Length == 3:
                     return TauxAt(args[1], args[2]);
+                case "statuses" when args.Length >= 4:
+                    return Statuses(args[1], args[2], args.Skip(3).ToArray());
                 default:
                     Console.Error.WriteLine("usage: Example.exe bpij TOKEN DECLARANT_SIRET NAME FIRST_NAME SIRETS START END");
                     Console.Error.WriteLine("       Example.exe download TOKEN DECLARANT_SIRET NAME FIRST_NAME FILETOKEN");
                     Console.Error.WriteLine("       Example.exe tauxat TOKEN SIRET");
+                    Console.Error.WriteLine("       Example.exe statuses TOKEN EMAIL ID...");
                     return 2;
             }
         }
@@ -91,6 +97,19 @@ namespace Example
                 Console.WriteLine($"{notice.IdEnvoi} {notice.DatePublication} {notice.Regime} {notice.Fraction} {notice.Resultat} {notice.Compression} {notice.FileName}");
                 Console.Write(notice.FileContent);
             }
+            return 0;
+        }
+
+        static int Statuses(string token, string email, string[] ids)
+        {
+            IEdiPortalServicesHelperManager manager = new PortalServicesHelperManager(EnEnvironement.Dev, token, email);
+            IDeclarationBilan bilan = manager.EdiPortalServicesHelper.GetDeclarationStatusesInfo(ids);
+            if (bilan == null)
+                return Failed(manager.LastHttpErrorCode, manager.LastErrorMessage);
+            Console.WriteLine(bilan.BilanToDisplay);
+            Console.WriteLine($"Last modification: {bilan.LastModificationDateTime:yyyy-MM-dd HH:mm:ss}");
+            foreach (IExtractedBilan saved in bilan.BilanToSave)
+                Console.WriteLine($"Saved: SIREN {saved.Siren} NIC {saved.Nic} calculated {saved.DateCalcul}");
             return 0;
         }
     }

@@ -2,15 +2,22 @@
 """Stand-in for the EDI data services, which can't be had here.
 
 Serves on 127.0.0.1:3000 (the Dev address of src/Core/EnvironnementConfigs.cs) the REST
-services that EdiHelperManager calls: BPIJ listings and downloads, Taux AT notices. Every
-answer is computed from the request and the data files under stubs/data/.
+services that EdiHelperManager calls: BPIJ listings and downloads, Taux AT notices; and, as a
+POST to /, the SOAP 1.1 call GetDeclarationStatuses of the declaration portal that
+PortalServicesHelperManager calls. Every answer is computed from the request and the data
+files under stubs/data/.
 Run: python3 stubs/edi_server.py
 """
+import base64
+import io
 import json
 import math
 import os
 import re
 import uuid
+import zipfile
+import xml.etree.ElementTree as ET
+from xml.sax.saxutils import escape
 from datetime import date, datetime
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from urllib.parse import parse_qs, urlsplit
@@ -87,6 +94,42 @@ def tauxat_result(ticket):
     return answer
 
 
+SOAP = 'http://schemas.xmlsoap.org/soap/envelope/'
+
+
+def soap_envelope(body):
+    return ('<?xml version="1.0" encoding="utf-8"?><soap:Envelope xmlns:soap="%s"><soap:Body>%s'
+            '</soap:Body></soap:Envelope>' % (SOAP, body))
+
+
+def zipped(text):
+    """The document as XmlExtensions.ZipXmlDocument writes it: base64 of a one-entry zip."""
+    data = io.BytesIO()
+    with zipfile.ZipFile(data, 'w', zipfile.ZIP_DEFLATED) as archive:
+        archive.writestr('document.xml', text)
+    return base64.b64encode(data.getvalue()).decode('ascii')
+
+
+def declaration_statuses(envelope):
+    """Answers GetDeclarationStatuses in the XML namespace the client wrote its call in."""
+    call = envelope.find('{%s}Body/*' % SOAP)
+    ns = call.tag[1:].split('}')[0]
+    token = envelope.findtext('{%s}Header/{%s}AuthenticationHeader/{%s}AccessToken' % (SOAP, ns, ns))
+    if not token:
+        raise HttpError(500, 'Authentication failed: the AuthenticationHeader carries no AccessToken')
+    infos = []
+    for ident in call.findall('{%s}declarationIds/{%s}string' % (ns, ns)):
+        path = os.path.join(DATA, 'statuses', os.path.basename(ident.text or '') + '.xml')
+        if os.path.isfile(path):
+            with open(path, encoding='utf-8') as f:
+                infos.append('<DeclarationStatusInfo><StatusDetails><Zip>%s</Zip></StatusDetails>'
+                             '</DeclarationStatusInfo>' % zipped(f.read()))
+        else:
+            infos.append('<DeclarationStatusInfo />')
+    return soap_envelope('<GetDeclarationStatusesResponse xmlns="%s"><GetDeclarationStatusesResult>%s'
+                         '</GetDeclarationStatusesResult></GetDeclarationStatusesResponse>' % (ns, ''.join(infos)))
+
+
 ROUTES = [
     (r'/api/bpij/v1/list/(\d+)/(\d+)', lambda h, q, m: bpij_list(h, m[1], m[2], q)),
     (r'/api/bpij/v1/download/([^/]+)', lambda h, q, m: bpij_download(m[1])),
@@ -123,6 +166,16 @@ class Handler(BaseHTTPRequestHandler):
             raise HttpError(404, 'Not found: ' + url.path)
         except HttpError as e:
             self.answer(e.code, str(e), 'text/plain')
+
+    def do_POST(self):
+        try:
+            if self.path != '/':
+                raise HttpError(404, 'Not found: ' + self.path)
+            envelope = ET.fromstring(self.rfile.read(int(self.headers.get('Content-Length', 0))))
+            self.answer(200, declaration_statuses(envelope), 'text/xml')
+        except HttpError as e:
+            fault = '<soap:Fault><faultcode>soap:Client</faultcode><faultstring>%s</faultstring></soap:Fault>'
+            self.answer(e.code, soap_envelope(fault % escape(str(e))), 'text/xml')
 
 
 if __name__ == '__main__':
