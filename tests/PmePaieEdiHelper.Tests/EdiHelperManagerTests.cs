@@ -1,11 +1,14 @@
 namespace PmePaieEdiHelper.Tests
 {
+    using PmePaieApiClient.ApiClient;
+    using PmePaieApiClient.Client.COMModels;
     using PmePaieEdiHelper.ComModels;
     using PmePaieEdiHelper.ComModels.EdiHelper;
     using PmePaieEdiHelper.ComModels.EdiHelper.Bpij;
     using PmePaieEdiHelper.ComModels.EdiHelper.TauxAT;
     using System;
     using System.Linq;
+    using System.Net.Http;
     using Xunit;
 
     [Collection("EDI services")]
@@ -78,6 +81,40 @@ namespace PmePaieEdiHelper.Tests
             Assert.Equal(401, manager.BpijHelper.LastHttpErrorCode);
             Assert.Equal(401, manager.LastHttpErrorCode);
             Assert.Equal("Missing or empty bearer token", manager.LastErrorMessage);
+        }
+
+        /// <summary>
+        /// A bearer token that expires once the first request has been answered.
+        /// </summary>
+        private class ExpiringTokenClient : IAPIClient
+        {
+            private readonly ApiClient _valid = new ApiClient(new AuthorizationExternalBearerToken("token"));
+            private readonly ApiClient _expired = new ApiClient(new AuthorizationExternalBearerToken(""));
+            private ApiClient _last;
+
+            public string Get(HttpClient client, string url, ApiStandardHeader headers, object content)
+            {
+                _last = _last == null ? _valid : _expired;
+                return _last.Get(client, url, headers, content);
+            }
+
+            public int LastHttpCode => _last.LastHttpCode;
+            public string LastHttpErrorMessage => _last.LastHttpErrorMessage;
+        }
+
+        [Fact]
+        public void FailedPageAndWindowMarkTheSiretKoAndKeepEachPeriod()
+        {
+            IEdiHelperManager manager = Manager("token");
+            manager.ApiClient = new ExpiringTokenClient();
+
+            // 1-31 Jan holds three statements of this SIRET, so two pages; 1-15 Feb is one window.
+            IBpijDeclare declare = manager.BpijHelper.GetListBpij("12345678900011", new DateTime(2026, 1, 1), new DateTime(2026, 2, 15)).declarant.Declares.Single();
+
+            Assert.Equal(BpijDeclareStatus.KO, declare.status);
+            Assert.Equal(new[] { "bpij-0011-0105", "bpij-0011-0120" }, declare.bpijItems.Select(i => i.fileToken));
+            Assert.Equal($"Période du {new DateTime(2026, 1, 1)} au {new DateTime(2026, 1, 31)}.\r\nMissing or empty bearer token\r\n"
+                + $"Période du {new DateTime(2026, 2, 1)} au {new DateTime(2026, 2, 15)}.\r\nMissing or empty bearer token", declare.message);
         }
 
         [Fact]

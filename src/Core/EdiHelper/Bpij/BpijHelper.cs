@@ -90,9 +90,9 @@ namespace PmePaieEdiHelper.Core.EdiHelper.Bpij
                 #region Gestion de la pagination SI précense d'erreur n'effectue pas de nouvelle demande
                 if (result != null)
                 {
-                    // Further pages are fetched until currentPage reaches countPage. If a page
-                    // call fails, result becomes null and the next loop test throws.
-                    while (result.currentPage < result.countPage)
+                    // Further pages are fetched until currentPage reaches countPage. A failed page
+                    // is merged as a KO entry and ends the window.
+                    while (result != null && result.currentPage < result.countPage)
                     {
                         result = GetListBpij(Sirets, currentStart, currentEnd, result.currentPage + 1);
                         finalResponse = MergeResponse(Sirets, currentStart, currentEnd, finalResponse, result);
@@ -183,6 +183,13 @@ namespace PmePaieEdiHelper.Core.EdiHelper.Bpij
                 {
                     response1Declare.bpijItems =
                         response1Declare.bpijItems.Concat(declare.bpijItems).ToArray();
+                    // A KO declare makes the merged one KO, keeping each distinct message.
+                    if (declare.status == BpijDeclareStatus.KO)
+                    {
+                        response1Declare.status = BpijDeclareStatus.KO;
+                        if (response1Declare.message != declare.message)
+                            response1Declare.message = string.IsNullOrEmpty(response1Declare.message) ? declare.message : $"{response1Declare.message}\r\n{declare.message}";
+                    }
                 }
                 else
                 {
