@@ -49,8 +49,7 @@ namespace PmePaieEdiHelper.ComModels
         }
 
         /// <summary>
-        /// The edi-qa host serves both PreProd and Qa; only the Qa form ends with a slash, so
-        /// relative paths join differently.
+        /// The edi-qa host serves both PreProd and Qa.
         /// </summary>
         public string UrlEdiPortalService()
         {
@@ -63,7 +62,7 @@ namespace PmePaieEdiHelper.ComModels
                     return "https://edi-qa.edi-provider.example/ediportalservice.asmx";
 
                 case EnEnvironement.Qa:
-                    return "https://edi-qa.edi-provider.example/ediportalservice.asmx/";
+                    return "https://edi-qa.edi-provider.example/ediportalservice.asmx";
 
                 default:
                     return "https://edi.edi-provider.example/ediportalservice.asmx";

@@ -26,7 +26,7 @@ namespace PmePaieEdiHelper.Tests
             Assert.Equal("http://127.0.0.1:3000/", dev.UrlEdiPortalService());
 
             Assert.Equal("https://dataservices-qa.edi-provider.example/api/bpij/v1/", new EnvironnementConfigs(EnEnvironement.Qa).UrlBpij());
-            Assert.Equal("https://edi-qa.edi-provider.example/ediportalservice.asmx/", new EnvironnementConfigs(EnEnvironement.Qa).UrlEdiPortalService());
+            Assert.Equal("https://edi-qa.edi-provider.example/ediportalservice.asmx", new EnvironnementConfigs(EnEnvironement.Qa).UrlEdiPortalService());
             Assert.Equal("https://dataservices-staging.edi-provider.example/api/tauxat/v1/", new EnvironnementConfigs(EnEnvironement.PreProd).UrlTauxAt());
             Assert.Equal("https://edi-qa.edi-provider.example/ediportalservice.asmx", new EnvironnementConfigs(EnEnvironement.PreProd).UrlEdiPortalService());
             Assert.Equal("https://dataservices.edi-provider.example/api/bpij/v1/", new EnvironnementConfigs(EnEnvironement.Prod).UrlBpij());
