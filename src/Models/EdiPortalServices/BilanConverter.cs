@@ -51,7 +51,9 @@ namespace PmePaieEdiHelper.Models.EdiPortalServices
                         Processor proc = new Processor();
                         // The stylesheet is loaded by relative path, so it resolves against the
                         // process working directory, as does the transcoding file passed below.
-                        XsltTransformer transformer = proc.NewXsltCompiler().Compile(new StreamReader("NEORES.xsl")).Load();
+                        XsltTransformer transformer;
+                        using (StreamReader stylesheet = new StreamReader("NEORES.xsl"))
+                            transformer = proc.NewXsltCompiler().Compile(stylesheet).Load();
 
                         string pathToCurrentDirectory = Directory.GetCurrentDirectory();
                         // The raw report is converted from JSON back to XML, then fed as UTF-8

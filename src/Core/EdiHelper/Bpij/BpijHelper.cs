@@ -35,6 +35,8 @@ namespace PmePaieEdiHelper.Core.EdiHelper.Bpij
         }
 
 
+        private static readonly System.Net.Http.HttpClient _httpClient = new System.Net.Http.HttpClient();
+
         private string SiretDeclarant { get; set; }
         string IBpijHelper.SiretDeclarant
         {
@@ -130,7 +132,7 @@ namespace PmePaieEdiHelper.Core.EdiHelper.Bpij
                 headers.AddHeader("DECLARANT-PRENOM", this.PrenomDeclarant);
                 return WebServiceHelper.ConvertWebServiceResult<T>(
                         this._ediHelperManager.ApiClient.Get(
-                            new System.Net.Http.HttpClient(),
+                            _httpClient,
                             _BpijApiUrl + subUrl,
                             headers, null
                             )

@@ -21,6 +21,7 @@ namespace PmePaieEdiHelper.Core.EdiHelper.TauxAT
         /// </summary>
         private EnvironnementConfigs _environnementConfigs => new EnvironnementConfigs(EnEnvironementExtension.FromPmePaieApiClientEnvironment(_apiHelperManager.Environement));
         private string _tauxAtApiUrl => _environnementConfigs.UrlTauxAt();
+        private static readonly HttpClient _httpClient = new HttpClient();
 
         #region constructeur
         public TauxATHelper(IHttpClientFactory clientFactory, IApiHelperManager apiHelperManager) : base(clientFactory, apiHelperManager)
@@ -60,7 +61,7 @@ namespace PmePaieEdiHelper.Core.EdiHelper.TauxAT
             {
                 ApiStandardHeader apiHeader = new ApiStandardHeader();
                 apiHeader.AddHeader(HttpRequestHeader.Accept, "application/json");
-                return WebServiceHelper.ConvertWebServiceResult<T>(_ediHelperManager.ApiClient.Get(new HttpClient(), _tauxAtApiUrl + subUrl, apiHeader, null));
+                return WebServiceHelper.ConvertWebServiceResult<T>(_ediHelperManager.ApiClient.Get(_httpClient, _tauxAtApiUrl + subUrl, apiHeader, null));
             }
             catch (HttpRequestException e)
             {
