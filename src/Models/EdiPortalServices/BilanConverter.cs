@@ -39,14 +39,14 @@ namespace PmePaieEdiHelper.Models.EdiPortalServices
             else
             {
                 JObject o = (JObject)t;
-                foreach (JObject Porp in o.SelectTokens("Bilans[*].StatusDetails.StatusDetail..AssesmentDocument"))
+                foreach (JObject assesmentDocument in o.SelectTokens("Bilans[*].StatusDetails.StatusDetail..AssesmentDocument"))
                 {
-                    JToken NeoResToken = Porp.SelectToken("IsNEORes");
+                    JToken neoResToken = assesmentDocument.SelectToken("IsNEORes");
                     // The flag is compared as text, case-insensitively, so "true" and "TRUE" both
                     // select the XSLT path.
-                    if (NeoResToken != null && string.Equals(NeoResToken.Value<string>(), "True", StringComparison.CurrentCultureIgnoreCase))
+                    if (neoResToken != null && string.Equals(neoResToken.Value<string>(), "True", StringComparison.CurrentCultureIgnoreCase))
                     {
-                        JToken bilanBrut = Porp.SelectToken("BilanBrut");
+                        JToken bilanBrut = assesmentDocument.SelectToken("BilanBrut");
                         XmlDocument jsonDecoded = JsonConvert.DeserializeXmlNode(bilanBrut.ToString());
                         Processor proc = new Processor();
                         // The stylesheet is loaded by relative path, so it resolves against the
@@ -58,7 +58,7 @@ namespace PmePaieEdiHelper.Models.EdiPortalServices
                         string pathToCurrentDirectory = Directory.GetCurrentDirectory();
                         // The raw report is converted from JSON back to XML, then fed as UTF-8
                         // bytes to the transformer.
-                        MemoryStream s = new MemoryStream(Encoding.UTF8.GetBytes(JsonConvert.DeserializeXmlNode(bilanBrut.ToString()).InnerXml), writable: false);
+                        MemoryStream s = new MemoryStream(Encoding.UTF8.GetBytes(jsonDecoded.InnerXml), writable: false);
                         // The working directory is the base URI so relative references inside the
                         // stylesheet resolve there.
                         transformer.SetInputStream(s, new Uri(pathToCurrentDirectory));
@@ -81,7 +81,7 @@ namespace PmePaieEdiHelper.Models.EdiPortalServices
                                 "BilanBrut"
                             };
 
-                        string[] pathNumberToProcess
+                        string[] reportRootsToProcess
                             = {
                                 "gipmds:rapport",
                                 "ns2:rapport"
@@ -98,9 +98,9 @@ namespace PmePaieEdiHelper.Models.EdiPortalServices
                         // match that is a single object is wrapped in a one-element array so
                         // consumers always see arrays, whether the XML held one element or many.
                         foreach (string node in nodesToProcess)
-                            foreach (string number in pathNumberToProcess)
+                            foreach (string reportRoot in reportRootsToProcess)
                                 foreach (string path in pathToProcess)
-                                    foreach (JToken pathToken in Porp.SelectTokens(node + "." + number + "." + path))
+                                    foreach (JToken pathToken in assesmentDocument.SelectTokens(node + "." + reportRoot + "." + path))
                                     {
                                         if (pathToken != null && pathToken.Type != JTokenType.Array)
                                         {
