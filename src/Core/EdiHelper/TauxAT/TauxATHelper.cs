@@ -39,7 +39,7 @@ namespace PmePaieEdiHelper.Core.EdiHelper.TauxAT
         /// </summary>
         public ITauxAtResultResponse GetCrm(string CrmId)
         {
-            return Get<TauxAtResultResponse>($"{CrmId}");
+            return Get<TauxAtResultResponse>(CrmId);
         }
 
         /// <summary>

@@ -20,6 +20,6 @@ namespace PmePaieEdiHelper.Models.EdiHelper.TauxAT
         /// <summary>
         /// Returns null when the service sent no data.
         /// </summary>
-        ITauxAtResultTicket[] ITauxAtResultResponse.Data => Data != null ? Data : default(ITauxAtResultTicket[]);
+        ITauxAtResultTicket[] ITauxAtResultResponse.Data => Data;
     }
 }
