@@ -38,9 +38,9 @@ namespace PmePaieEdiHelper.Core.EdiPortalServiceHelper
                     // root.
                     if (doc.SelectSingleNode("//StatusDetails/StatusDetails") != null)
                     {
-                        XmlNode children = doc.SelectSingleNode("//StatusDetails");
+                        XmlNode statusDetails = doc.SelectSingleNode("//StatusDetails");
                         doc = new XmlDocument();
-                        doc.LoadXml(children.InnerXml);
+                        doc.LoadXml(statusDetails.InnerXml);
                     }
 
                     XmlNodeList statusItems = doc.SelectNodes("//StatusDetails/StatusDetail");

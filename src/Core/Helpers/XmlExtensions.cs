@@ -97,9 +97,9 @@ namespace PmePaieEdiHelper.Core.Helpers
             // stored as the entry "document.xml" inside a <Zip> element in the EdiPortal V3.0
             // namespace.
             string text = doc.DocumentElement.OuterXml;
-            byte[] decode = System.Text.Encoding.UTF8.GetBytes(text);
-            decode =ZipBytes(decode);
-            string b64 = Convert.ToBase64String(decode, 0, decode.Length);
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(text);
+            bytes =ZipBytes(bytes);
+            string b64 = Convert.ToBase64String(bytes, 0, bytes.Length);
 
             System.Xml.XmlDocument result = new System.Xml.XmlDocument();
             result.LoadXml(@"<Zip xmlns=""http://sage.com/EdiPortal/V3.0/"">"+b64+"</Zip>");

@@ -26,7 +26,7 @@ namespace PmePaieEdiHelper.Core.EdiHelper.Bpij
             }
         }
 
-        private string _BpijApiUrl
+        private string _bpijApiUrl
         {
             get
             {
@@ -133,7 +133,7 @@ namespace PmePaieEdiHelper.Core.EdiHelper.Bpij
                 return WebServiceHelper.ConvertWebServiceResult<T>(
                         this._ediHelperManager.ApiClient.Get(
                             _httpClient,
-                            _BpijApiUrl + subUrl,
+                            _bpijApiUrl + subUrl,
                             headers, null
                             )
                         );
