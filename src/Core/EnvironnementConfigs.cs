@@ -1,7 +1,5 @@
 namespace PmePaieEdiHelper.ComModels
 {
-    using PmePaieEdiHelper.ComModels;
-
     /// <summary>
     /// Maps the chosen environment to service base addresses.
     /// </summary>
